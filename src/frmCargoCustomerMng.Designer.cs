@@ -2235,6 +2235,7 @@ namespace DormeVan.WinCargoTruck
 				Infragistics.Win.ValueList operators = valueLists.Add("Operator");
 				foreach (System.Data.DataRow rowOperator in DormeVan.WinMain.frmMain.memoryDB.Tables["Operator"].Rows)
 					operators.ValueListItems.Add(rowOperator["OperatorID"].ToString(),rowOperator["OperatorName"].ToString());
+				this.UGJobLog.DisplayLayout.Bands[0].Columns["OperateID"].ValueList = operators;
 			}
 			catch (Exception ex)
 			{
@@ -2257,6 +2258,8 @@ namespace DormeVan.WinCargoTruck
 				Infragistics.Win.ValueList containersizes = valueLists.Add("ContainerSize");
 				foreach (System.Data.DataRow row in DormeVan.WinMain.frmMain.memoryDB.Tables["ContainerSize"].Rows)
 					containersizes.ValueListItems.Add(row["ContainerSizeID"].ToString(),row["ContainerSizeDefCN"].ToString());
+				this.UGGoods.DisplayLayout.Bands[0].Columns["PackTypeID"].ValueList = packTypes;
+				this.UGGoods.DisplayLayout.Bands[0].Columns["ContainerSizeID"].ValueList = containersizes;
 
 			}
 			catch (Exception ex)
