@@ -432,7 +432,10 @@ namespace Infragistics.Win.UltraWinGrid
 					return;
 				foreach (DataRowView row in rows)
 					if (Convert.ToString(row[ValueMember]) == Convert.ToString(value))
+					{
 						chosen = NewItem(row);
+						break;
+					}
 				if (chosen == null)
 					return;
 				foreach (Item item in Items)

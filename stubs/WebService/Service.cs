@@ -221,8 +221,11 @@ namespace DormeVan.WebServiceStandIn
 				foreach (object dataSet in dataSets)
 					if (dataSet is DataSet)
 						foreach (DataTable table in ((DataSet)dataSet).Tables)
+						{
+							string key = Convert.ToString(Command("SELECT name FROM pragma_table_info(@p0) WHERE pk=1", table.TableName).ExecuteScalar());
 							foreach (DataRow row in table.Rows)
-								SaveRow(row);
+								SaveRow(row, key);
+						}
 				transaction.Commit();
 			}
 			catch (SqliteException)
@@ -236,10 +239,10 @@ namespace DormeVan.WebServiceStandIn
 			return true;
 		}
 
-		private void SaveRow(DataRow row)
+		// key: the primary key column of the row's table.
+		private void SaveRow(DataRow row, string key)
 		{
 			string table = "[" + row.Table.TableName + "]";
-			string key = Convert.ToString(Command("SELECT name FROM pragma_table_info(@p0) WHERE pk=1", row.Table.TableName).ExecuteScalar());
 			List<string> names = new List<string>();
 			List<object> values = new List<object>();
 			if (row.RowState == DataRowState.Added)
