@@ -65,7 +65,7 @@ namespace DormeVan.Tests
 			Combo(order, "UCPOL").Value = "CNHUA";
 			Combo(order, "UCPOD").Value = "USLAX";
 			Combo(order, "UCContainerSize1").Value = "40GP";
-			Find<UltraNumericEditor>(order, "UNEContainerNumber1").Value = 2;
+			Find<UltraNumericEditor>(order, "UNEContainerNumber1").Text = "2";
 			Combo(order, "UCTransitItem").Value = "Transit";
 			Find<UltraTextEditor>(order, "UTEFactoryName").Text = "华美工厂";
 			Assert.Equal(new[] { "保存成功！" }, Answer(() => Click(order, "UBSave")));

@@ -60,11 +60,12 @@ namespace Infragistics.Win.UltraWinEditors
 			DecimalPlaces = numericType == NumericType.Double && point >= 0 ? maskInput.Length - point - 1 : 0;
 		}
 
-		// A number, 0 when empty; set from a number, a numeric string or null, kept within the bounds.
+		// The number the editor shows, however it was entered; set from a number, a numeric string or null (0 when empty), kept within the bounds.
 		public new object Value
 		{
 			get
 			{
+				ValidateEditText();
 				if (numericType == NumericType.Double)
 					return Convert.ToDouble(base.Value);
 				return Convert.ToInt32(base.Value);
