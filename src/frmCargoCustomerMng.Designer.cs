@@ -2198,6 +2198,7 @@ namespace DormeVan.WinCargoTruck
                 UTEConsigneeInfo.Text = DormeVan.Common.GHelper.GetDBString(rowOrderForm["ConsigneeInfo"]);
                 UTENotifyPartyInfo.Text = DormeVan.Common.GHelper.GetDBString(rowOrderForm["NotifyPartyInfo"]);
                 UTEShippingMark.Text = DormeVan.Common.GHelper.GetDBString(rowOrderForm["ShippingMark"]);
+                UTEJobMemo.Text = DormeVan.Common.GHelper.GetDBString(rowOrderForm["Memo"]);
                 UTEComDescribe.Text = DormeVan.Common.GHelper.GetDBString(rowOrderForm["ComDescribe"]);
 
                 string orderformstatus = DormeVan.Common.GHelper.GetDBString(rowOrderForm["OrderFormStatusID"]);

@@ -68,6 +68,7 @@ namespace DormeVan.Tests
 			Find<UltraNumericEditor>(order, "UNEContainerNumber1").Text = "2";
 			Combo(order, "UCTransitItem").Value = "Transit";
 			Find<UltraTextEditor>(order, "UTEFactoryName").Text = "华美工厂";
+			Find<UltraTextEditor>(order, "UTEJobMemo").Text = "fragile goods";
 			Assert.Equal(new[] { "保存成功！" }, Answer(() => Click(order, "UBSave")));
 			Assert.Equal("M", order.mode);
 			Assert.Equal("订单(" + id + ")", order.Text);
@@ -81,6 +82,7 @@ namespace DormeVan.Tests
 			Assert.Equal(2, Find<UltraNumericEditor>(reopened, "UNEContainerNumber1").Value);
 			Assert.Equal("FCL", Find<UltraOptionSet>(reopened, "UOSTransitMode").Value);
 			Assert.Equal("华美工厂", Find<UltraTextEditor>(reopened, "UTEFactoryName").Text);
+			Assert.Equal("fragile goods", Find<UltraTextEditor>(reopened, "UTEJobMemo").Text);
 		}
 
 		[Fact]
