@@ -83,6 +83,9 @@ namespace DormeVan.Tests
 			Assert.Equal("FCL", Find<UltraOptionSet>(reopened, "UOSTransitMode").Value);
 			Assert.Equal("华美工厂", Find<UltraTextEditor>(reopened, "UTEFactoryName").Text);
 			Assert.Equal("fragile goods", Find<UltraTextEditor>(reopened, "UTEJobMemo").Text);
+			Find<UltraTextEditor>(reopened, "UTEFactoryName").Text = "华美二厂";
+			Assert.Equal(new[] { "保存成功！" }, Answer(() => Click(reopened, "UBSave")));
+			Assert.Equal("fragile goods", Find<UltraTextEditor>(OpenOrder(id), "UTEJobMemo").Text);
 		}
 
 		[Fact]
