@@ -2,13 +2,7 @@ namespace DormeVan.WinCargoTruck.WebService {
 	public partial class ServiceWse : Microsoft.Web.Services2.WebServicesClientProtocol {
 		
 		public System.IAsyncResult BeginSaveHKEDispatch2(System.Data.DataSet hkedispatchData, System.Data.DataSet vOrderGoodsData, System.AsyncCallback callback, object asyncState) {
-		    // The name must match the web method exactly; BeginInvoke uses it to find the SOAP
-		    // operation.
-		    string methodName = "SaveHKEDispatch2";
-            object[] parameters = new object[2];
-            parameters[0] = hkedispatchData;
-            parameters[1] = vOrderGoodsData;
-            return base.BeginInvoke(methodName, parameters, callback, asyncState);
+            return base.BeginInvoke("SaveHKEDispatch2", new object[] { hkedispatchData, vOrderGoodsData}, callback, asyncState);
 		}
 		
 		/// <summary>
