@@ -222,7 +222,7 @@ namespace DormeVan.WinCargoTruck
 
 		private void UGList_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
 		{
-			e.Layout.Bands[0].Columns["OrderFormStatusID"].ValueList=(Infragistics.Win.ValueList)e.Layout.ValueLists["OrderFormStatus"];
+			e.Layout.Bands[0].Columns["OrderFormStatusID"].ValueList=e.Layout.ValueLists["OrderFormStatus"];
 		}
 	}
 }

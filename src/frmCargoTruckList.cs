@@ -364,8 +364,7 @@ namespace DormeVan.WinCargoTruck
 				queryString+="TruckerID='"+CoagentID+"'";//只可以查询自己的
 				queryString += " AND JobID NOT IN (SELECT JobID FROM JOB WHERE JobStatusID='Disabled')";
 				queryString += " AND JobTruckStatusID<>'Disabled'";
-				DataSet ds=WinMain.WebServicesLayer.GetJobTruckByCondition(queryString);
-				dsJobTruck=ds;
+				dsJobTruck=WinMain.WebServicesLayer.GetJobTruckByCondition(queryString);
 
 				if(dsJobTruck==null || !dsJobTruck.Tables.Contains("JobTruck"))
 				{
@@ -387,15 +386,14 @@ namespace DormeVan.WinCargoTruck
 		{//按查询方案查询派车信息
 			try
 			{
-				Cursor current = System.Windows.Forms.Cursor.Current;
-				string condition2 = secuString;
-				if (condition2!="")
-					condition2+=" AND ";
+				string condition = secuString;
+				if (condition!="")
+					condition+=" AND ";
 				string CoagentID = DormeVan.Common.GHelper.GetDBString(WinMain.frmMain.rowOperator["CoagentID"]);
 				if (CoagentID!=null)
 					CoagentID=CoagentID.Replace("'","''");
-				condition2+="TruckerID='"+CoagentID+"'";//只可以查询自己的
-				DataSet ds= WinMain.WebServicesLayer.QueryJob(queryFactor,condition2);
+				condition+="TruckerID='"+CoagentID+"'";//只可以查询自己的
+				DataSet ds= WinMain.WebServicesLayer.QueryJob(queryFactor,condition);
 				if(ds.Tables["JobTruck"].Rows.Count>0)
 				{
 					dsJobTruck=ds;
@@ -476,8 +474,8 @@ namespace DormeVan.WinCargoTruck
 
 		private void UGList_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
 		{
-			e.Layout.Bands[0].Columns["PickupStackID"].ValueList=(Infragistics.Win.ValueList)e.Layout.ValueLists["Stack"];
-			e.Layout.Bands[0].Columns["DeliveryStackID"].ValueList=(Infragistics.Win.ValueList)e.Layout.ValueLists["Stack"];
+			e.Layout.Bands[0].Columns["PickupStackID"].ValueList=e.Layout.ValueLists["Stack"];
+			e.Layout.Bands[0].Columns["DeliveryStackID"].ValueList=e.Layout.ValueLists["Stack"];
 		}
 
 
