@@ -2302,7 +2302,6 @@ namespace DormeVan.WinCargoTruck
         {
             try
             {
-                string coagentID = DormeVan.Common.GHelper.GetDBString(DormeVan.WinMain.frmMain.rowOperator["CoagentID"]);
 				System.Data.DataRow rowOrderForm = dsOrderForm.Tables["OrderForm"].Rows[0];
 				rowOrderForm["TransitItemID"] = DormeVan.WinMain.Helper.GetControlValue(this.UCTransitItem);				
 				rowOrderForm["TransitTypeID"] = DormeVan.WinMain.Helper.GetControlValue(this.UOSEBTransitType);
