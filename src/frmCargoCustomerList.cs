@@ -160,7 +160,7 @@ namespace DormeVan.WinCargoTruck
 		private void ShowOrderForm(string mode, string id)
 		{
 			frmCargoCustomerMng frmMng=new frmCargoCustomerMng();
-			frmMng.DataChanged +=new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(this.Fefresh);
+			frmMng.DataChanged +=new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(this.Refresh);
 			frmMng.MdiParent=this.MdiParent;
 			frmMng.mode=mode;
 			frmMng.id=id;
@@ -196,7 +196,7 @@ namespace DormeVan.WinCargoTruck
 			}
 		}
 
-		public void Fefresh(string id)
+		public void Refresh(string id)
 		{//刷新
 			try
 			{

@@ -423,7 +423,7 @@ namespace DormeVan.WinCargoTruck
 						Cursor.Current= Cursors.WaitCursor;
 
 						frmCargoTruckMng frmMng=new frmCargoTruckMng();
-						frmMng.DataChanged +=new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(this.Fefresh);
+						frmMng.DataChanged +=new DormeVan.WinMain.frmBaseMng.DataChangedEventHandler(this.Refresh);
 						frmMng.MdiParent=this.MdiParent;		
 						frmMng.mode="M";
 						frmMng.id=UGList.ActiveRow.Cells["JobTruckID"].Text;
@@ -448,7 +448,7 @@ namespace DormeVan.WinCargoTruck
 		}
 
 
-		public void Fefresh(string id)
+		public void Refresh(string id)
 		{//刷新
 			try
 			{
